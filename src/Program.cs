@@ -1,0 +1,50 @@
+using System;
+
+namespace Pascals2
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("How many rows would you like?");
+            // Non-numeric input makes int.Parse throw.
+            int n = int.Parse(Console.ReadLine());
+            binomial(n);
+            Console.ReadKey();
+        }
+
+        /// <summary>
+        /// Input must be a whole number of zero or more; zero skips the loop and returns 1.
+        /// </summary>
+        static double factorial(double input)
+        {
+            double solution = 1;
+            for (double x = input; x != 0; x--)
+            {
+                solution *= x;
+            }
+            return solution;
+        }
+        // Bin Coefficient Nck is
+        //         n!
+        //      ----------
+        //      k!(n - k)!
+
+        static void binomial(double n)
+        {
+            // Rows start at 1, so asking for 5 prints four rows, from "1, 1" through "1, 4, 6, 4,
+            // 1".
+            for(int x = 1; x < n; x++)
+            {
+
+                double n_or_top = factorial(x);
+                for (int y = 0; y < x + 1; y++)
+                {
+                    double k_or_bottom = n_or_top / (factorial(y) * factorial(x - y));
+                    Console.Write(k_or_bottom + ", ");
+                }
+                Console.WriteLine(" ");
+            }
+        }
+    }
+}
