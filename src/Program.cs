@@ -32,9 +32,7 @@ namespace Pascals2
 
         static void binomial(double n)
         {
-            // Rows start at 1, so asking for 5 prints four rows, from "1, 1" through "1, 4, 6, 4,
-            // 1".
-            for(int x = 1; x < n; x++)
+            for(int x = 0; x < n; x++)
             {
 
                 double n_or_top = factorial(x);
