@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+namespace Pascals2.Tests
+{
+    public class ProgramTests
+    {
+        static Type program = Assembly.Load("Pascals2").GetType("Pascals2.Program");
+
+        [Fact]
+        public void BinomialPrintsEveryRowAsked()
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+            program.GetMethod("binomial", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 5.0 });
+            Assert.Equal("1,  \n1, 1,  \n1, 2, 1,  \n1, 3, 3, 1,  \n1, 4, 6, 4, 1,  \n", output.ToString());
+        }
+
+        [Fact]
+        public void NonNumericInputThrows()
+        {
+            Console.SetIn(new StringReader("five"));
+            var error = Assert.Throws<TargetInvocationException>(() => program.Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
+            Assert.IsType<FormatException>(error.InnerException);
+        }
+    }
+}
