@@ -39,6 +39,8 @@ namespace Pascals2
                 for (int y = 0; y < x + 1; y++)
                 {
                     double k_or_bottom = n_or_top / (factorial(y) * factorial(x - y));
+                    // Past 22! the doubles are inexact, so round to the whole entry.
+                    k_or_bottom = Math.Round(k_or_bottom);
                     Console.Write(k_or_bottom + ", ");
                 }
                 Console.WriteLine(" ");

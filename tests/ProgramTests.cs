@@ -14,8 +14,11 @@ namespace Pascals2.Tests
         {
             var output = new StringWriter();
             Console.SetOut(output);
-            program.GetMethod("binomial", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 5.0 });
+            var binomial = program.GetMethod("binomial", BindingFlags.NonPublic | BindingFlags.Static);
+            binomial.Invoke(null, new object[] { 5.0 });
             Assert.Equal("1,  \n1, 1,  \n1, 2, 1,  \n1, 3, 3, 1,  \n1, 4, 6, 4, 1,  \n", output.ToString());
+            binomial.Invoke(null, new object[] { 25.0 });
+            Assert.Contains("\n1, 24, 276, 2024, ", output.ToString());
         }
 
         [Fact]
