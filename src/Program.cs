@@ -8,8 +8,15 @@ namespace Pascals2
         {
             Console.WriteLine("How many rows would you like?");
             // Non-numeric input makes int.Parse throw.
-            int n = int.Parse(Console.ReadLine());
-            binomial(n);
+            try
+            {
+                int n = int.Parse(Console.ReadLine());
+                binomial(n);
+            }
+            catch (FormatException e)
+            {
+                Console.WriteLine(e.Message);
+            }
             Console.ReadKey();
         }
 

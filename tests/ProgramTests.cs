@@ -22,11 +22,13 @@ namespace Pascals2.Tests
         }
 
         [Fact]
-        public void NonNumericInputThrows()
+        public void NonNumericInputIsReported()
         {
+            var output = new StringWriter();
+            Console.SetOut(output);
             Console.SetIn(new StringReader("five"));
-            var error = Assert.Throws<TargetInvocationException>(() => program.Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
-            Assert.IsType<FormatException>(error.InnerException);
+            Record.Exception(() => program.Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }));
+            Assert.Contains("'five'", output.ToString());
         }
     }
 }
